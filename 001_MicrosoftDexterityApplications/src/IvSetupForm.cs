@@ -102,21 +102,21 @@ namespace Microsoft.Dexterity.Applications {
 				[OriginalNameAttribute ("(L) User Category Descriptions[1]")]
 				public new FieldWithEvents<string> LocalUserCategoryDescriptions1 {
 					get {
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[1]"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[1]"];
 					}
 				}
 
 				[OriginalNameAttribute ("(L) User Category Descriptions[2]")]
 				public new FieldWithEvents<string> LocalUserCategoryDescriptions2 {
 					get {
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[2]"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[2]"];
 					}
 				}
 
 				[OriginalNameAttribute ("(L) User Category Descriptions[3]")]
 				public new FieldWithEvents<string> LocalUserCategoryDescriptions3 {
 					get {
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[3]"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[3]"];
 					}
 				}
 
@@ -127,21 +127,21 @@ namespace Microsoft.Dexterity.Applications {
 				[OriginalNameAttribute ("(L) User Category Descriptions[4]")]
 				public new FieldWithEvents<string> LocalUserCategoryDescriptions4 {
 					get {
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[4]"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[4]"];
 					}
 				}
 
 				[OriginalNameAttribute ("(L) User Category Descriptions[5]")]
 				public new FieldWithEvents<string> LocalUserCategoryDescriptions5 {
 					get {
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[5]"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[5]"];
 					}
 				}
 
 				[OriginalNameAttribute ("(L) User Category Descriptions[6]")]
 				public new FieldWithEvents<string> LocalUserCategoryDescriptions6 {
 					get {
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[6]"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Setup"].Windows["IV_Setup"].Fields["(L) User Category Descriptions[6]"];
 					}
 				}
 			}

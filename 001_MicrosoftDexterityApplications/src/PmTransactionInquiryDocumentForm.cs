@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications {
 					get {
 						// All three names in the path must match the form exactly; a mismatch
 						// surfaces only when the property is read.
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["PM_Transaction_Inquiry_Document"].Windows["PM_Transaction_Inquiry"].ScrollingWindows["PM_Transaction_Inquiry_Scroll"].Fields["(L) Document Number Extended"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["PM_Transaction_Inquiry_Document"].Windows["PM_Transaction_Inquiry"].ScrollingWindows["PM_Transaction_Inquiry_Scroll"].Fields["(L) Document Number Extended"];
 					}
 				}
 			}

@@ -115,14 +115,14 @@ namespace Microsoft.Dexterity.Applications {
 				[OriginalNameAttribute ("(L) Location Code")]
 				public new FieldWithEvents<string> LocalLocationCode {
 					get {
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].Fields["(L) Location Code"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].Fields["(L) Location Code"];
 					}
 				}
 
 				[OriginalNameAttribute ("(L) Shipping Method")]
 				public new FieldWithEvents<string> LocalShippingMethod {
 					get {
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].Fields["(L) Shipping Method"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].Fields["(L) Shipping Method"];
 					}
 				}
 
@@ -133,14 +133,14 @@ namespace Microsoft.Dexterity.Applications {
 				[OriginalNameAttribute ("(L) Lookup Button[1]")]
 				public new PushButton LocalLookupButton1 {
 					get {
-						return (PushButton)this.root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].Fields["(L) Lookup Button[1]"];
+						return (PushButton)root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].Fields["(L) Lookup Button[1]"];
 					}
 				}
 
 				[OriginalNameAttribute ("(L) Lookup Button[2]")]
 				public new PushButton LocalLookupButton2 {
 					get {
-						return (PushButton)this.root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].Fields["(L) Lookup Button[2]"];
+						return (PushButton)root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].Fields["(L) Lookup Button[2]"];
 					}
 				}
 			}

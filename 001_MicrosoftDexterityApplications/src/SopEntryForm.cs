@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications {
 				[OriginalNameAttribute ("(L) Description")]
 				public new FieldWithEvents<string> LocalDescription {
 					get {
-						return (FieldWithEvents<string>)this.root.Dictionary.Forms["SOP_Entry"].Windows["SOP_Entry"].Fields["(L) Description"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["SOP_Entry"].Windows["SOP_Entry"].Fields["(L) Description"];
 					}
 				}
 			}

@@ -1,6 +1,6 @@
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMaintenanceForm;
+using static Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMaintenanceForm;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
