@@ -153,6 +153,7 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 		public class RmCustomerAccountsWindow { protected RmCustomerAccountsWindow() {} }
 		public class RmCustomerEmailAddressWindow { protected RmCustomerEmailAddressWindow() {} }
 		public class RmCustomerEmailWindow { protected RmCustomerEmailWindow() {} }
+
 		public class RmCustomerMaintenanceWindow
 		{
 			protected RmCustomerMaintenanceWindow() {}
@@ -176,6 +177,7 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 			public FieldWithEvents<bool> DisplayExistingRecord { get { return (FieldWithEvents<bool>)Window.Fields["Display Existing Record"]; } }
 			public PushButton DeleteButton { get { return (PushButton)Window.Fields["Delete Button"]; } }
 		}
+
 		public class RmCustomerOptionsWindow { protected RmCustomerOptionsWindow() {} }
 		public class FormProcedures { protected FormProcedures() {} }
 		public class FormFunctions { protected FormFunctions() {} }
