@@ -1,8 +1,8 @@
 // Stand-in for the base application types of Microsoft.Dexterity.Applications.DynamicsDictionary,
-// which ship with the host and can't be had here. Only the types that the 001 forms derive from,
-// with protected parameterless constructors, and the members of the customer maintenance window
-// that the CustomerUDF add-in calls; each of those reaches the runtime object that the dictionary
-// holds under the window's names.
+// which ship with the host and can't be had here. Only the types that the modified forms derive
+// from, with protected parameterless constructors, and the members of the customer maintenance
+// window that the CustomerUDF add-in calls; each of those reaches the runtime object that the
+// dictionary holds under the window's names.
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
 
