@@ -1,10 +1,8 @@
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using static Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMaintenanceForm;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
-using dbs = Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMaintenanceForm;
 
 namespace CustomerUDF {
 	
