@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
 
@@ -37,7 +36,7 @@ namespace CustomerUDF {
 			Microsoft.Dexterity.Applications.DynamicsModified.Forms.RmCustomerMaintenance.RmCustomerMaintenance.DeleteButton.ClickAfterOriginal += new EventHandler(this.RmCustomerMaintenance_DeleteButton_AfterClick);
 
 			}
-			catch (Exception ex) {ProjectData.SetProjectError(ex); ProjectData.ClearProjectError();}
+			catch (Exception) {}
 			
 		}
 		
@@ -55,7 +54,7 @@ namespace CustomerUDF {
 			string LOC_RFC = DUOS_Read(CUSTOMERINFORMATION, LOC_CustomerID, REASONFORCHANGE);
 			// A missing row and a stored empty note both show the prompt text, so that text can
 			// end up saved as the note.
-			if (Operators.CompareString(LOC_RFC, "", false) == 0) LOC_RFC = "Please Enter Reason record was changed";
+			if (string.IsNullOrEmpty(LOC_RFC)) LOC_RFC = "Please Enter Reason record was changed";
 			DynamicsModified.Forms.RmCustomerMaintenance.RmCustomerMaintenance.LocalReasonForChange.Value=LOC_RFC;
 		}
 		
