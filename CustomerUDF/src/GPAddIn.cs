@@ -142,11 +142,9 @@ namespace CustomerUDF {
 				// Release frees the table buffer after the failed Change.
 				Dynamics.Tables.SyUserObjectStore.Release();
 			}
-			
-			TableError returnValue = status;
 
 			Dynamics.Tables.SyUserObjectStore.Close();
-			return ((int)returnValue);
+			return ((int)status);
 		}
 		
 	}
