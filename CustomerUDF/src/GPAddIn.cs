@@ -12,7 +12,7 @@ namespace CustomerUDF {
 	public class GPAddIn : Microsoft.Dexterity.Bridge.IDexterityAddIn {
 
 		/// <summary>
-		/// These three values plus the customer ID form the store key. Changing any of them leaves
+		/// These two values plus the customer ID form the store key. Changing any of them leaves
 		/// notes saved under the old key unreachable.
 		/// </summary>
 		const string CUSTOMERINFORMATION = "Customer Information";
